@@ -2,9 +2,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using HD203Ctrl.FormMain;
 
-namespace FieldCtrls
+namespace HD203Ctrl.FieldCtrls
 {
     /// <summary>
     /// AEの9分割重み付けを表示するグラフです。

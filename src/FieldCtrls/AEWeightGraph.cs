@@ -1,7 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace FieldCtrls 
+namespace HD203Ctrl.FieldCtrls 
 {
 	/// <summary>
 	/// コンパレータ情報グラフコントロール

@@ -1,5 +1,5 @@
 using System;
-namespace FieldCtrls
+namespace HD203Ctrl.FieldCtrls
 {
 	/// <summary>
 	/// CFieldInfo の概要の説明です。

@@ -1,6 +1,6 @@
 using System;
 
-namespace FieldCtrls
+namespace HD203Ctrl.FieldCtrls
 {
     public static class CFieldInfoList
     {

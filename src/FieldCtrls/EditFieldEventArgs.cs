@@ -4,7 +4,7 @@ using System;
 
 #endregion
 
-namespace FieldCtrls
+namespace HD203Ctrl.FieldCtrls
 {
 	/// <summary>
 	/// コントロール編集用イベントの引数を実装した、提供するクラス。

@@ -1,4 +1,4 @@
-namespace FieldCtrls
+namespace HD203Ctrl.FieldCtrls
 {
     partial class FieldComboBox
     {

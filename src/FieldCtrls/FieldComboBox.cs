@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using SyleTec.Common;
 
-namespace FieldCtrls
+namespace HD203Ctrl.FieldCtrls
 {
     /// <summary>
     /// フィールドコントロールクラス

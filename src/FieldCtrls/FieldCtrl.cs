@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace FieldCtrls
+namespace HD203Ctrl.FieldCtrls
 {
 	/// <summary>
 	/// 読み取り専用テキストボックス
@@ -63,7 +63,7 @@ namespace FieldCtrls
 	/// </summary>
 	public class FieldColorButton : Button, IFieldCtrl
 	{
-		private eField m_Field = eField.NONE;
+		private eField m_Field = eField.None;
 		private CFieldInfo m_FieldInfo = null;
 
 		/// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace FieldCtrls
+namespace HD203Ctrl.FieldCtrls
 {
     /// <summary>
     /// フィールドのメモリ情報を表示するテキストボックス表示のコントロールクラス
@@ -169,7 +169,7 @@ namespace FieldCtrls
                     this.Text = dblSec.ToString("F1") + "[dB]";
                     break;
                 case eInfoType.GainPlusMin:     //コントロールRAM値 + minGain = 出力時の表示数
-                    dblSec = (currentValue + (HD203Ctrl.frmMain).MinGain) * 0.3;
+                    dblSec = (currentValue + HD203Ctrl.frmMain.MinGain) * 0.3;
                     this.Text = dblSec.ToString("F1") + "[dB]";
                     break;
                 case eInfoType.GainSCL:

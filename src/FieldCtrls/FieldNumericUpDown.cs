@@ -4,9 +4,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using HD203Ctrl.FormMain;
 
-namespace FieldCtrls
+namespace HD203Ctrl.FieldCtrls
 {
     /// <summary>
     /// Fieldの値を表示・編集する数値入力コントロールです。

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-namespace FieldCtrls
+namespace HD203Ctrl.FieldCtrls
 {
 	/// <summary>
 	/// Summary description for FieldReadOnlyTextBox.

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using SyleTec.Common;
 
-namespace FieldCtrls
+namespace HD203Ctrl.FieldCtrls
 {
     /// <summary>
     /// フィールドトラックバーコントロールのクラス

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 #endregion
 
-namespace FieldCtrls
+namespace HD203Ctrl.FieldCtrls
 {
 	/// <summary>
 	/// 汎用項目値をボタンで表示および編集するコントロール。

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 
 
-namespace FieldCtrls
+namespace HD203Ctrl.FieldCtrls
 {
     /// <summary>
     /// Gammaグラフコントロールクラス

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace FieldCtrls
+namespace HD203Ctrl.FieldCtrls
 {
 	/// <summary>
 	///	フィールドコントロールを表します。

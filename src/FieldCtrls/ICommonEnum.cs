@@ -1,6 +1,6 @@
 using System;
 
-namespace FieldCtrls
+namespace HD203Ctrl.FieldCtrls
 {
     /// <summary>
     /// データ型
@@ -102,6 +102,7 @@ namespace FieldCtrls
         /// frmCompare uses each value as an index into CFieldInfoList, so inserting or reordering
         /// entries shifts every later index.
         /// </summary>
+        None = -1,	// フィールドなし (テーブルの範囲外)
         DSP_000_0_02 = 0,
 		DSP_001_0_16,
 		DSP_004_0_16,
@@ -364,6 +365,7 @@ namespace FieldCtrls
         /// 権限なし
         /// </summary>
         None = 0,
+        CustomerAdmin = 0,	// ファイル全体をそのまま読み込む
         /// <summary>
         /// 特に権限なし
         /// </summary>

@@ -1,6 +1,6 @@
 using System;
 
-namespace FieldCtrls
+namespace HD203Ctrl.FieldCtrls
 {
     /// <summary>
     /// フィールドが編集されたときに発生するインターフェイスイベント（エキスポート）

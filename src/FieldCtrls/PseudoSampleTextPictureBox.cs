@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using HD203Ctrl;
 
-namespace FieldCtrls
+namespace HD203Ctrl.FieldCtrls
 {
     /// <summary>
     /// 任意色のBitmapを描画するピクチャボックスです。

@@ -1,6 +1,6 @@
 using System;
 
-namespace FieldCtrls
+namespace HD203Ctrl.FieldCtrls
 {
     /// <summary>
     /// OSDコマンドを送信しようとしたときに発生したイベント引数を定義します。

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 
 
-namespace FieldCtrls
+namespace HD203Ctrl.FieldCtrls
 {
 	/// <summary>
 	/// Item edit begin event arguments

@@ -1,7 +1,7 @@
 using System;
 using CommLib;
 using SyleTec.Common;
-using FieldCtrls;
+using HD203Ctrl.FieldCtrls;
 
 namespace HD203Ctrl
 {

@@ -19,6 +19,14 @@ namespace HD203Ctrl
             /// </summary>
             public const uint CHECK_ERROR_REVAL = 0xE0000001;
 
+            /// <summary>
+            /// Success status of a step, a result and a camera call (every StComm call returns 0).
+            /// </summary>
+            public const uint CHECK_ERROR_NONE = 0;
+            public const uint RESULT_NONE = 0;
+            public const uint CHECK_SUCCESS = 0;
+            public const uint COMM_LIB_SUCCESS = 0;
+
             #endregion Defines
 
 

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using FieldCtrls;
+using HD203Ctrl.FieldCtrls;
 
 namespace HD203Ctrl
 {

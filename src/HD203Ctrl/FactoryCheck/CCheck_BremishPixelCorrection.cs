@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using SyleTec.Common;
-using BitMapChecker;
 using HD203Ctrl.Properties;
 
 namespace HD203Ctrl.FactoryCheck

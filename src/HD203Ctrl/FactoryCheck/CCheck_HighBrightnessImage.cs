@@ -1,9 +1,6 @@
 using HD203Ctrl.FactoryCheck;
 
-using Diag.Driver.AP;
 using System.Windows.Forms;
-using Diag.Driver.VideoControl;
-using Diag.Driver.CIS;
 using HD203Ctrl.Properties;
 
 namespace HD203Ctrl.FactoryCheck

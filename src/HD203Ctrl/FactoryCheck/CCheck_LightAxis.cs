@@ -72,7 +72,7 @@ namespace HD203Ctrl.FactoryCheck
                 Byte[] writeData = new Byte[4]{0x01,0x74,0x0A,0x3C};
                 // Switches the camera to the pattern used during the alignment check; undone by
                 // the second write after operator confirmation.
-                if (0 != (uRet = m_StCommDSP.WriteI2C(128, DSP_ADDR_PSEUDO_MODE, 0x128,  writeData)))
+                if (0 != (uRet = m_StCommDSP.WriteI2C(128, DSP_ADDR_PSEUDO_MODE, 0x128,  writeData, 0)))
                 {
                     goto RET_AE_AWB_MODE;
                 }
@@ -168,7 +168,7 @@ namespace HD203Ctrl.FactoryCheck
                 }
 
                 Byte[] writeData2 = new Byte[4] { 0x00, 0x74, 0x30, 0x10 };
-                if (0 != (uRet = m_StCommDSP.WriteI2C(128, DSP_ADDR_PSEUDO_MODE, 0x128, writeData2)))
+                if (0 != (uRet = m_StCommDSP.WriteI2C(128, DSP_ADDR_PSEUDO_MODE, 0x128, writeData2, 0)))
                 {
                     goto RET_AE_AWB_MODE;
                 }

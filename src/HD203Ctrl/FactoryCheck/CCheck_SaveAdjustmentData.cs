@@ -1,8 +1,6 @@
 using System;
-using Diag.Driver.AP;
 
 using System.Windows.Forms;
-using Diag.Driver.VideoControl;
 using HD203Ctrl.Properties;
 
 namespace HD203Ctrl.FactoryCheck

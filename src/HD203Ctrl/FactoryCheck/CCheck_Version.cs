@@ -1,4 +1,3 @@
-using HD203Ctrl.Security;
 
 namespace HD203Ctrl.FactoryCheck
 {

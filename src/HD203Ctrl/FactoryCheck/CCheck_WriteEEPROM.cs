@@ -3,7 +3,7 @@
 using System;
 using System.Diagnostics;
 using System.Windows.Forms;
-using FieldCtrls;
+using HD203Ctrl.FieldCtrls;
 using HD203Ctrl.Properties;
 using SyleTec.Common;
 

@@ -21,6 +21,8 @@ namespace HD203Ctrl.FactoryCheck
         {
             QRCode,     // QRコード
             Auto,       // 自動
+            開発 = Auto,
+            工程 = QRCode,
         }
 
         /// <summary>

@@ -1,4 +1,4 @@
-namespace HD203Ctrl.TabPages
+namespace HD203Ctrl
 {
     using global::SyleTec.Common;
     using System;

@@ -29,6 +29,10 @@ namespace HD203Ctrl.TabPages
         /// 調整実行エラーステータス値 通信エラー
         /// </summary> 
         private const byte ADJ_COMMUNICATION_ERROR = 0xfa;
+        /// <summary>
+        /// 通信ライブラリ成功
+        /// </summary>
+        private const uint COMM_LIB_SUCCESS = 0;
 
         /// <summary>
         /// デフォルトコンストラクタ

@@ -35,7 +35,7 @@ namespace HD203Ctrl.TabPages
 			if ( frmMain.CameraType == eCamType.BOARD )
 			{
 				// CU基板
-				this.fieldComboBox_ResFrameRate.Field = this.fieldReadOnlyTextBox_ResFrameRate.Field = FieldCtrls.eField.DSP_029_0_04;
+				this.fieldComboBox_ResFrameRate.Field = this.fieldReadOnlyTextBox_ResFrameRate.Field = FieldCtrls.eField.DSP_040_0_04B;
 			}
 
 			// The field is reassigned at runtime, after the designer set it, so the label and item

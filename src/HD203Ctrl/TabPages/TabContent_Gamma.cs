@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using FieldCtrls;
+using HD203Ctrl.FieldCtrls;
 
 namespace HD203Ctrl.TabPages
 {

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 
-using HD203IF;
-using MITETORDefine;
 
 namespace HD203Ctrl.TabPages {
     public class TabContent_P_Debug : TabContentBase {

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using HD203Ctrl.FieldCtrls;
-using HD203Ctrl.FieldProc;
-using HD203Info;
 
 namespace HD203Ctrl.TabPages {
 	/// <summary>

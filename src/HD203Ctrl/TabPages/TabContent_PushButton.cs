@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using FieldCtrls;
+using HD203Ctrl.FieldCtrls;
 
 namespace HD203Ctrl.TabPages
 {

@@ -1,4 +1,4 @@
-using FieldCtrls;
+using HD203Ctrl.FieldCtrls;
 
 namespace HD203Ctrl.TabPages
 {
