@@ -208,14 +208,20 @@ namespace HD203Ctrl
 				language.UpdateLanguage();
 			}
 
+			bool enabled = m_ReadOK && fi.Enabled && fi.UserRight <= m_UserRight;
 			IFieldUpdateDisplay display = control as IFieldUpdateDisplay;
 			if (display != null)
 			{
 				BaseDevice eeprom = (fi.DeviceType == eDeviceType.DSP) ? (BaseDevice)m_DeviceDSPEEPROM : m_DeviceUCOMEEPROM;
-				bool enabled = m_ReadOK && fi.Enabled && fi.UserRight <= m_UserRight;
 				display.SetDispValue(device.GetFieldValue(fi), eeprom.GetFieldValue(fi), enabled);
+				return;
 			}
-			else if (control is GammaGraph)
+			if (!(control is FieldReadOnlyTextBox))
+			{
+				// グラフは有効なときだけ曲線を描きます。
+				control.Enabled = enabled;
+			}
+			if (control is GammaGraph)
 			{
 				// DSP_044 から 2 バイトごとの 28 点
 				int[] points = new int[(int)eField.DSP_07A_0_12 - (int)eField.DSP_044_0_12 + 1];
@@ -243,8 +249,9 @@ namespace HD203Ctrl
 			else if (control is PseudoSampleTextPictureBox)
 			{
 				PseudoSampleTextPictureBox sample = (PseudoSampleTextPictureBox)control;
-				sample.SetColor(m_DeviceUCOM.GetColor((byte)device.GetFieldValue(fi)),
-					m_DeviceUCOM.GetColor((byte)device.GetFieldValue(CFieldInfoList.GetFieldInfoByIndex((int)sample.FieldSub))));
+				// Field は背景色、FieldSub は重ねる文字の色
+				sample.SetColor(m_DeviceUCOM.GetColor((byte)device.GetFieldValue(CFieldInfoList.GetFieldInfoByIndex((int)sample.FieldSub))),
+					m_DeviceUCOM.GetColor((byte)device.GetFieldValue(fi)));
 			}
 			else if (control is FieldColorButton)
 			{
