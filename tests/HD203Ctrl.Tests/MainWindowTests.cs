@@ -99,6 +99,21 @@ namespace HD203Ctrl.Tests
 		}
 
 		[Fact]
+		public void PushLockSetsTheWhiteBalanceLockBitInTheCamera()
+		{
+			WriteCamera(0x80, 0x30, 0x41);
+			Assert.True(m_Main.ReadCamera());
+			TriggerButton pushLock = All(Page<TabContent_WB>(m_Main)).OfType<TriggerButton>().Single();
+			Assert.True(pushLock.Enabled);
+
+			Raise(pushLock, "OnClick");
+
+			// Bits 0 and 6 cleared, bit 7 set; the page shows the mode read back.
+			Assert.Equal(0xC0, ReadCamera(0x80, 0x30, 0x30)[0]);
+			Assert.Equal(0xC0, m_Main.DeviceDSP.GetByteValue(0x30));
+		}
+
+		[Fact]
 		public void AnOsdCommandIsSentToTheCamera()
 		{
 			Assert.True(m_Main.ReadCamera());
