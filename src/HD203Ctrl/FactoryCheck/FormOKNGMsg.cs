@@ -66,7 +66,6 @@ namespace HD203Ctrl.FactoryCheck
 			// 
 			// FormOKNGMsg
 			// 
-			AcceptButton = buttonOK;
 			CancelButton = buttonNG;
 			AutoScaleDimensions = new SizeF(6F, 12F);
 			AutoScaleMode = AutoScaleMode.Font;
