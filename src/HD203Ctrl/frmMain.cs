@@ -124,6 +124,7 @@ namespace HD203Ctrl
 			mConnectControls(page.Controls);
 
 			page.InitializeTab();
+			page.UpdateDisplayForLanguage();
 		}
 
 		/// <summary>
@@ -526,6 +527,8 @@ namespace HD203Ctrl
 			mAddMenu(check.DropDownItems, "&Uncheck All", delegate { mForCheckBoxPages(page => page.UncheckAll()); });
 			ToolStripMenuItem lockItem = mAddMenu(check.DropDownItems, "&Lock", null);
 			lockItem.CheckOnClick = true;
+			// 検査項目は始め無効 (ロック) です。
+			lockItem.Checked = true;
 			lockItem.CheckedChanged += delegate { mForCheckBoxPages(page => page.Lock(lockItem.Checked)); };
 
 			ToolStripMenuItem help = mAddMenu(menuStrip.Items, "&Help", null);
