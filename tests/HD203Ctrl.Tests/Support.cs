@@ -145,6 +145,7 @@ namespace HD203Ctrl.Tests
 			{
 				if (!(form.Modal || form is frmMain) || !form.Visible || s_Answered.Contains(form)) continue;
 				s_Answered.Add(form);
+				form.VisibleChanged += Forget;
 				s_Seen.Add(form.Text + ": " + Describe(form));
 				if (s_Answers.Count == 0)
 				{
@@ -155,6 +156,17 @@ namespace HD203Ctrl.Tests
 					s_Answers.Dequeue()(form);
 				}
 				return;
+			}
+		}
+
+		/// <summary>A dialog shown again (a file dialog keeps its form) is a new dialog to answer.</summary>
+		private static void Forget(object sender, EventArgs e)
+		{
+			Form form = (Form)sender;
+			if (!form.Visible)
+			{
+				form.VisibleChanged -= Forget;
+				s_Answered.Remove(form);
 			}
 		}
 
