@@ -161,7 +161,7 @@ namespace HD203Ctrl
                 foreach (string dir in dirs)
                 {
                     // Keeps only the last path segment, the folder name, as the item text.
-                    String strItem = dir.Substring(dir.LastIndexOf('\\') + 1);
+                    String strItem = Path.GetFileName(dir);
 
                     Items.Add(strItem);       //日本語可
                 }
