@@ -101,7 +101,7 @@ namespace HD203Ctrl
 		{
 			if (!IsFolderName(SettingName))
 			{
-				MessageBox.Show("\"" + SettingName + "\"", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show("\"" + SettingName + "\" cannot be used as a setting name: it is not a valid folder name.", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
 			}
 			DialogResult = DialogResult.OK;
