@@ -363,6 +363,12 @@ namespace HD203Ctrl.TabPages
                     // 設定名取得
                     strSettingName = sSerialID;
                     dwRet = mGetSettingName( eRWVM, ref strSettingName );
+                    if ( uint.MaxValue == dwRet )
+                    {
+                        // 取り消し：読み書きもログ出力もしない
+                        m_StCommDSP.Close();
+                        return;
+                    }
                     if ( 0 == dwRet )
                     {
                         // 設定ファイル パス作成
@@ -415,8 +421,7 @@ namespace HD203Ctrl.TabPages
 
                         // プログレス バー 設定
                         m_ProgressBar.Value = m_ProgressBar.Maximum;
-                        // Close runs only when the name step succeeded. Failures in GetSerialID or
-                        // mGetSettingName skip it.
+                        // A failure in GetSerialID skips Close.
                         m_StCommDSP.Close();
                     }
                 }
