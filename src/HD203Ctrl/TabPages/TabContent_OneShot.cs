@@ -37,6 +37,10 @@ namespace HD203Ctrl.TabPages
                  , checkBox_Preset4 , checkBox_Preset5 , checkBox_Preset6 , checkBox_Preset7
                  , checkBox_UCOM
                 };
+            foreach ( CheckBox checkBox in m_aCheckBox )
+            {
+                checkBox.Click += new EventHandler( checkBox_Click );
+            }
         }
 
         #endregion
@@ -232,6 +236,9 @@ namespace HD203Ctrl.TabPages
             }
 
             mUpdateDisplayLog();
+
+            // ロック、チェック、選択を INI ファイルに保存
+            mWriteIni();
         }
 
         private void mUpdateDisplayLog()
@@ -483,6 +490,12 @@ namespace HD203Ctrl.TabPages
         {
             m_strSelectSettingName = comboBoxSetting.SettingName;
             mUpdateDisplayLog();
+            mWriteIni();
+        }
+
+        private void checkBox_Click( object sender, EventArgs e )
+        {
+            mWriteIni();
         }
 
         private void btnDelete_Click( object sender, EventArgs e )
