@@ -37,6 +37,10 @@ namespace HD203Ctrl.TabPages
                  , checkBox_Preset4 , checkBox_Preset5 , checkBox_Preset6 , checkBox_Preset7
                  , checkBox_UCOM
                 };
+            foreach ( CheckBox checkBox in m_aCheckBox )
+            {
+                checkBox.Click += new EventHandler( checkBox_Click );
+            }
         }
 
         #endregion
@@ -232,6 +236,9 @@ namespace HD203Ctrl.TabPages
             }
 
             mUpdateDisplayLog();
+
+            // ロック、チェック、選択を INI ファイルに保存
+            mWriteIni();
         }
 
         private void mUpdateDisplayLog()
@@ -363,6 +370,12 @@ namespace HD203Ctrl.TabPages
                     // 設定名取得
                     strSettingName = sSerialID;
                     dwRet = mGetSettingName( eRWVM, ref strSettingName );
+                    if ( uint.MaxValue == dwRet )
+                    {
+                        // 取り消し：読み書きもログ出力もしない
+                        m_StCommDSP.Close();
+                        return;
+                    }
                     if ( 0 == dwRet )
                     {
                         // 設定ファイル パス作成
@@ -415,8 +428,7 @@ namespace HD203Ctrl.TabPages
 
                         // プログレス バー 設定
                         m_ProgressBar.Value = m_ProgressBar.Maximum;
-                        // Close runs only when the name step succeeded. Failures in GetSerialID or
-                        // mGetSettingName skip it.
+                        // A failure in GetSerialID skips Close.
                         m_StCommDSP.Close();
                     }
                 }
@@ -478,6 +490,12 @@ namespace HD203Ctrl.TabPages
         {
             m_strSelectSettingName = comboBoxSetting.SettingName;
             mUpdateDisplayLog();
+            mWriteIni();
+        }
+
+        private void checkBox_Click( object sender, EventArgs e )
+        {
+            mWriteIni();
         }
 
         private void btnDelete_Click( object sender, EventArgs e )
