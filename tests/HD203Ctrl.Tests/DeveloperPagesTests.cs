@@ -11,17 +11,9 @@ namespace HD203Ctrl.Tests
 	/// <summary>The pixel-defect correction page and the developer pages (P_uCOM, P_Debug) as the main window hosts them.</summary>
 	public class DeveloperPagesTests : ProgramTest
 	{
-		private readonly frmMain m_Main = new frmMain();
-
-		public override void Dispose()
-		{
-			m_Main.Dispose();
-			base.Dispose();
-		}
-
 		private TabContent_P_Debug DebugPage
 		{
-			get { return MainWindowTests.Page<TabContent_P_Debug>(m_Main); }
+			get { return MainWindowTests.Page<TabContent_P_Debug>(Main); }
 		}
 
 		private void Click(string buttonText)
@@ -62,8 +54,8 @@ namespace HD203Ctrl.Tests
 		[Fact]
 		public void TheCorrectionButtonFillsTheDefectTableWithTheListedWhitePixels()
 		{
-			Assert.True(m_Main.ReadCamera());
-			TriggerButton button = MainWindowTests.All(MainWindowTests.Page<TabContent_BlemishPixel>(m_Main)).OfType<TriggerButton>().Single();
+			Assert.True(Main.ReadCamera());
+			TriggerButton button = MainWindowTests.All(MainWindowTests.Page<TabContent_BlemishPixel>(Main)).OfType<TriggerButton>().Single();
 			Assert.True(button.Enabled);
 			Operator.Answer(Operator.Press(DialogResult.OK), Operator.Press(DialogResult.OK));
 
@@ -80,10 +72,10 @@ namespace HD203Ctrl.Tests
 		[Fact]
 		public void CancelAtTheCorrectionPromptLeavesTheTableAndShowsNoMessage()
 		{
-			Assert.True(m_Main.ReadCamera());
+			Assert.True(Main.ReadCamera());
 			Operator.Answer(Operator.Press(DialogResult.Cancel));
 
-			MainWindowTests.Raise(MainWindowTests.All(MainWindowTests.Page<TabContent_BlemishPixel>(m_Main)).OfType<TriggerButton>().Single(), "OnClick");
+			MainWindowTests.Raise(MainWindowTests.All(MainWindowTests.Page<TabContent_BlemishPixel>(Main)).OfType<TriggerButton>().Single(), "OnClick");
 
 			Assert.Single(Operator.Seen);
 			Assert.Equal(new byte[4096], ReadCamera(0xF1, 0, 4095));
@@ -163,9 +155,9 @@ namespace HD203Ctrl.Tests
 		{
 			WriteCamera(0x40, 0x3EF, 2);
 
-			Assert.True(m_Main.ReadCamera());
+			Assert.True(Main.ReadCamera());
 
-			Assert.Equal(eCamType.BOARD.ToString(), MainWindowTests.All(MainWindowTests.Page<TabContent_P_uCOM>(m_Main)).OfType<ReadOnlyTextBox>().Single().Text);
+			Assert.Equal(eCamType.BOARD.ToString(), MainWindowTests.All(MainWindowTests.Page<TabContent_P_uCOM>(Main)).OfType<ReadOnlyTextBox>().Single().Text);
 		}
 	}
 }

@@ -19,23 +19,14 @@ namespace HD203Ctrl.Tests
 		/// <summary>A label's QR code: serial 26A0001, item code ABC123.</summary>
 		private const string QRCode = "26A0001_ABC123";
 
-		private readonly frmMain m_Main = new frmMain();
-
-		public override void Dispose()
-		{
-			Environment.SetEnvironmentVariable("TMI_ADDRESS", null);
-			m_Main.Dispose();
-			base.Dispose();
-		}
-
 		private T Named<T>(string name) where T : Control
 		{
-			return MainWindowTests.All(MainWindowTests.Page<TabContent_F_Check>(m_Main)).OfType<T>().Single(control => control.Name == name);
+			return MainWindowTests.All(MainWindowTests.Page<TabContent_F_Check>(Main)).OfType<T>().Single(control => control.Name == name);
 		}
 
 		private void Menu(string text)
 		{
-			ToolStripMenuItem check = m_Main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(item => item.Text == "&Factory Check");
+			ToolStripMenuItem check = Main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(item => item.Text == "&Factory Check");
 			check.DropDownItems.OfType<ToolStripMenuItem>().Single(item => item.Text == text).PerformClick();
 		}
 

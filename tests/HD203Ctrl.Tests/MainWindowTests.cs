@@ -10,14 +10,6 @@ namespace HD203Ctrl.Tests
 {
 	public class MainWindowTests : ProgramTest
 	{
-		private readonly frmMain m_Main = new frmMain();
-
-		public override void Dispose()
-		{
-			m_Main.Dispose();
-			base.Dispose();
-		}
-
 		internal static IEnumerable<Control> All(Control parent)
 		{
 			foreach (Control control in parent.Controls)
@@ -49,14 +41,14 @@ namespace HD203Ctrl.Tests
 		{
 			WriteCamera(0x80, 0x31, 0x40);
 			WriteCamera(0x60, 0x31, 0x41);
-			FieldNumericUpDown box = FieldControl<FieldNumericUpDown>(Page<TabContent_WB>(m_Main), eField.DSP_031_0_08);
+			FieldNumericUpDown box = FieldControl<FieldNumericUpDown>(Page<TabContent_WB>(Main), eField.DSP_031_0_08);
 			Assert.False(box.Enabled);
 
-			Assert.True(m_Main.ReadCamera());
+			Assert.True(Main.ReadCamera());
 
 			Assert.Equal(0x40, box.Value);
 			Assert.True(box.Enabled);
-			Assert.Equal(0x40, FieldControl<FieldTrackBar>(Page<TabContent_WB>(m_Main), eField.DSP_031_0_08).Value);
+			Assert.Equal(0x40, FieldControl<FieldTrackBar>(Page<TabContent_WB>(Main), eField.DSP_031_0_08).Value);
 		}
 
 		[Fact]
@@ -65,17 +57,17 @@ namespace HD203Ctrl.Tests
 			Environment.SetEnvironmentVariable("STCOMM_PORT", "COM7");
 			Operator.Answer(Operator.Press(DialogResult.OK));
 
-			Assert.False(m_Main.ReadCamera());
+			Assert.False(Main.ReadCamera());
 
 			Assert.Matches(@"\w+.*\(No\. 0x[0-9A-F]{8}\)$", Assert.Single(Operator.Seen));
-			Assert.False(FieldControl<FieldNumericUpDown>(Page<TabContent_WB>(m_Main), eField.DSP_031_0_08).Enabled);
+			Assert.False(FieldControl<FieldNumericUpDown>(Page<TabContent_WB>(Main), eField.DSP_031_0_08).Enabled);
 		}
 
 		[Fact]
 		public void AnEditIsWrittenToTheCameraAndThePairedControlsFollow()
 		{
-			Assert.True(m_Main.ReadCamera());
-			TabContent_WB page = Page<TabContent_WB>(m_Main);
+			Assert.True(Main.ReadCamera());
+			TabContent_WB page = Page<TabContent_WB>(Main);
 
 			FieldControl<FieldNumericUpDown>(page, eField.DSP_031_0_08).Value = 0x55;
 
@@ -86,38 +78,38 @@ namespace HD203Ctrl.Tests
 		[Fact]
 		public void ChoosingAnotherUserPresetReadsTheCameraAgain()
 		{
-			Assert.True(m_Main.ReadCamera());
+			Assert.True(Main.ReadCamera());
 			WriteCamera(0x80, 0x31, 0x22);
 			Operator.Answer(Operator.Press(DialogResult.OK));
 
-			FieldComboBox preset = FieldControl<FieldComboBox>(Page<TabContent_uCOM_Other>(m_Main), eField.UCM_000_0_03);
+			FieldComboBox preset = FieldControl<FieldComboBox>(Page<TabContent_uCOM_Other>(Main), eField.UCM_000_0_03);
 			preset.SelectedIndex = 1;
 			Raise(preset, "OnSelectionChangeCommitted");
 
 			Assert.Single(Operator.Seen);
-			Assert.Equal(0x22, FieldControl<FieldNumericUpDown>(Page<TabContent_WB>(m_Main), eField.DSP_031_0_08).Value);
+			Assert.Equal(0x22, FieldControl<FieldNumericUpDown>(Page<TabContent_WB>(Main), eField.DSP_031_0_08).Value);
 		}
 
 		[Fact]
 		public void PushLockSetsTheWhiteBalanceLockBitInTheCamera()
 		{
 			WriteCamera(0x80, 0x30, 0x41);
-			Assert.True(m_Main.ReadCamera());
-			TriggerButton pushLock = All(Page<TabContent_WB>(m_Main)).OfType<TriggerButton>().Single();
+			Assert.True(Main.ReadCamera());
+			TriggerButton pushLock = All(Page<TabContent_WB>(Main)).OfType<TriggerButton>().Single();
 			Assert.True(pushLock.Enabled);
 
 			Raise(pushLock, "OnClick");
 
 			// Bits 0 and 6 cleared, bit 7 set; the page shows the mode read back.
 			Assert.Equal(0xC0, ReadCamera(0x80, 0x30, 0x30)[0]);
-			Assert.Equal(0xC0, m_Main.DeviceDSP.GetByteValue(0x30));
+			Assert.Equal(0xC0, Main.DeviceDSP.GetByteValue(0x30));
 		}
 
 		[Fact]
 		public void AnOsdCommandIsSentToTheCamera()
 		{
-			Assert.True(m_Main.ReadCamera());
-			Button clear = All(Page<TabContent_OsdCmdTest>(m_Main)).OfType<Button>().First(button => "0".Equals(button.Tag));
+			Assert.True(Main.ReadCamera());
+			Button clear = All(Page<TabContent_OsdCmdTest>(Main)).OfType<Button>().First(button => "0".Equals(button.Tag));
 
 			Raise(clear, "OnClick");
 
@@ -127,16 +119,16 @@ namespace HD203Ctrl.Tests
 		[Fact]
 		public void OnlyTheKnownPasswordRaisesTheUserRight()
 		{
-			Assert.True(m_Main.ReadCamera());
-			FieldNumericUpDown developerField = All(Page<TabContent_P_uCOM>(m_Main)).OfType<FieldNumericUpDown>()
+			Assert.True(Main.ReadCamera());
+			FieldNumericUpDown developerField = All(Page<TabContent_P_uCOM>(Main)).OfType<FieldNumericUpDown>()
 				.First(box => box.FieldInfo.UserRight == eUserRight.DevelopUser && box.FieldInfo.Enabled);
 
-			Assert.False(m_Main.ApplyPassword("wrong"));
-			Assert.Equal(eUserRight.Standard, m_Main.UserRight);
+			Assert.False(Main.ApplyPassword("wrong"));
+			Assert.Equal(eUserRight.Standard, Main.UserRight);
 			Assert.False(developerField.Enabled);
 
-			Assert.True(m_Main.ApplyPassword("debug"));
-			Assert.Equal(eUserRight.DevelopUser, m_Main.UserRight);
+			Assert.True(Main.ApplyPassword("debug"));
+			Assert.Equal(eUserRight.DevelopUser, Main.UserRight);
 			Assert.True(developerField.Enabled);
 		}
 	}

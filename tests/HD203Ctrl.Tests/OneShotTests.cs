@@ -9,20 +9,6 @@ namespace HD203Ctrl.Tests
 {
 	public class OneShotTests : ProgramTest
 	{
-		private readonly frmMain m_Main;
-
-		/// <summary>The main window is made after ProgramTest has set this test's folders, as the page reads its ini then.</summary>
-		public OneShotTests()
-		{
-			m_Main = new frmMain();
-		}
-
-		public override void Dispose()
-		{
-			m_Main.Dispose();
-			base.Dispose();
-		}
-
 		private string Setting
 		{
 			get { return Path.Combine(AppData, "Setting"); }
@@ -44,13 +30,13 @@ namespace HD203Ctrl.Tests
 		{
 			Operator.Answer(answers);
 			Operator.Answer(Operator.Press(DialogResult.OK));
-			MainWindowTests.Raise(Control<Button>(m_Main, button), "OnClick");
+			MainWindowTests.Raise(Control<Button>(Main, button), "OnClick");
 			return Operator.Seen.Last();
 		}
 
 		private string Log
 		{
-			get { return Control<TextBox>(m_Main, "textBoxOneShotLog").Text; }
+			get { return Control<TextBox>(Main, "textBoxOneShotLog").Text; }
 		}
 
 		[Fact]
@@ -60,11 +46,11 @@ namespace HD203Ctrl.Tests
 
 			string[] files = Directory.GetFiles(Path.Combine(Setting, "SetA"), "*.i2c").Select(Path.GetFileName).OrderBy(name => name).ToArray();
 			Assert.Equal(Enumerable.Range(0, 8).Select(i => "EEPROM_DSP_PRESET" + i + ".i2c").Concat(new[] { "EEPROM_UCOM.i2c" }), files);
-			Assert.Equal("SetA", Control<ComboBox>(m_Main, "comboBoxSetting").Text);
+			Assert.Equal("SetA", Control<ComboBox>(Main, "comboBoxSetting").Text);
 
 			Assert.Equal("Result: OK", Run("btnVerify"));
 			Assert.EndsWith("Verify EEPROM_UCOM\r\n", Log);
-			Assert.Equal(new[] { "Verify", "Read" }, Control<ListView>(m_Main, "listViewOneShotLog").Items.Cast<ListViewItem>().Select(item => item.SubItems[2].Text));
+			Assert.Equal(new[] { "Verify", "Read" }, Control<ListView>(Main, "listViewOneShotLog").Items.Cast<ListViewItem>().Select(item => item.SubItems[2].Text));
 		}
 
 		[Fact]
@@ -76,7 +62,7 @@ namespace HD203Ctrl.Tests
 			Assert.Equal("Result: NG", Run("btnVerify"));
 
 			Assert.EndsWith("Verify EEPROM_DSP_PRESET3\r\n  [031H]77H(Camera) - 00H(File)\r\n", Log);
-			ListViewItem last = Control<ListView>(m_Main, "listViewOneShotLog").Items[0];
+			ListViewItem last = Control<ListView>(Main, "listViewOneShotLog").Items[0];
 			Assert.Equal(new[] { "2", "Verify", "SetA", "00000001", "NG" }, new[] { 0, 2, 3, 4, 5 }.Select(i => last.SubItems[i].Text));
 		}
 
@@ -96,7 +82,7 @@ namespace HD203Ctrl.Tests
 		public void AReadWithAnEmptyNameWritesNothing()
 		{
 			Operator.Answer(Operator.Type(""));
-			MainWindowTests.Raise(Control<Button>(m_Main, "btnRead"), "OnClick");
+			MainWindowTests.Raise(Control<Button>(Main, "btnRead"), "OnClick");
 
 			Assert.Single(Operator.Seen);
 			Assert.Empty(SettingEntries);
@@ -112,7 +98,7 @@ namespace HD203Ctrl.Tests
 				Operator.Find<Button>(form).PerformClick();
 				form.DialogResult = DialogResult.Cancel;
 			})), Operator.Press(DialogResult.OK));
-			MainWindowTests.Raise(Control<Button>(m_Main, "btnRead"), "OnClick");
+			MainWindowTests.Raise(Control<Button>(Main, "btnRead"), "OnClick");
 
 			Assert.Equal(2, Operator.Seen.Count);
 			Assert.Contains("\"a/b\" cannot be used as a setting name", Operator.Seen[1]);
@@ -127,7 +113,7 @@ namespace HD203Ctrl.Tests
 			WriteCamera(0x90, 0x31, 0x77);
 
 			Operator.Answer(Operator.Type("SetA"), Operator.Press(DialogResult.Cancel));
-			MainWindowTests.Raise(Control<Button>(m_Main, "btnRead"), "OnClick");
+			MainWindowTests.Raise(Control<Button>(Main, "btnRead"), "OnClick");
 
 			Assert.StartsWith("HD203Ctrl: Settings with this name already exist.", Operator.Seen.Last());
 			Assert.Contains("0031=64", File.ReadAllText(Path.Combine(Setting, "SetA", "EEPROM_DSP_PRESET0.i2c")));
@@ -137,18 +123,18 @@ namespace HD203Ctrl.Tests
 		public void TheLockDialogLocksTheWriteButtonAndTheLockIsKept()
 		{
 			Run("btnRead", Operator.Type("SetA"));
-			Assert.True(Control<Button>(m_Main, "btnWrite").Enabled);
+			Assert.True(Control<Button>(Main, "btnWrite").Enabled);
 
 			Operator.Answer(form =>
 			{
 				MainWindowTests.All(form).OfType<CheckBox>().Single(box => box.Text == "Write").Checked = true;
 				form.DialogResult = DialogResult.OK;
 			});
-			ToolStripMenuItem tool = m_Main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(item => item.Text == "&Tool");
+			ToolStripMenuItem tool = Main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(item => item.Text == "&Tool");
 			tool.DropDownItems.OfType<ToolStripMenuItem>().Single(item => item.Text == "&One Shot Lock...").PerformClick();
 
-			Assert.False(Control<Button>(m_Main, "btnWrite").Enabled);
-			Assert.True(Control<Button>(m_Main, "btnVerify").Enabled);
+			Assert.False(Control<Button>(Main, "btnWrite").Enabled);
+			Assert.True(Control<Button>(Main, "btnVerify").Enabled);
 			using (frmMain next = new frmMain())
 			{
 				Assert.False(Control<Button>(next, "btnWrite").Enabled);
@@ -158,12 +144,12 @@ namespace HD203Ctrl.Tests
 		[Fact]
 		public void AnUntickedTargetStaysUntickedAfterACameraRead()
 		{
-			MainWindowTests.Page<TabContent_OneShot>(m_Main).LockStatus = 0;
-			CheckBox preset3 = Control<CheckBox>(m_Main, "checkBox_Preset3");
+			MainWindowTests.Page<TabContent_OneShot>(Main).LockStatus = 0;
+			CheckBox preset3 = Control<CheckBox>(Main, "checkBox_Preset3");
 			MainWindowTests.Raise(preset3, "OnClick");
 			Assert.False(preset3.Checked);
 
-			Assert.True(m_Main.ReadCamera());
+			Assert.True(Main.ReadCamera());
 
 			Assert.False(preset3.Checked);
 		}

@@ -9,22 +9,14 @@ namespace HD203Ctrl.Tests
 {
 	public class SettingsFileTests : ProgramTest
 	{
-		private readonly frmMain m_Main = new frmMain();
-
-		public override void Dispose()
-		{
-			m_Main.Dispose();
-			base.Dispose();
-		}
-
 		[Fact]
 		public void ASavedFileWritesItsValueBackAfterTheCompareDialog()
 		{
 			WriteCamera(0x80, 0x31, 0x40);
-			Assert.True(m_Main.ReadCamera());
+			Assert.True(Main.ReadCamera());
 			string file = Path.Combine(Root, "dsp.i2c");
-			Assert.Equal(0u, m_Main.SaveSettings(eDeviceType.DSP, file));
-			FieldNumericUpDown box = MainWindowTests.FieldControl<FieldNumericUpDown>(MainWindowTests.Page<TabContent_WB>(m_Main), eField.DSP_031_0_08);
+			Assert.Equal(0u, Main.SaveSettings(eDeviceType.DSP, file));
+			FieldNumericUpDown box = MainWindowTests.FieldControl<FieldNumericUpDown>(MainWindowTests.Page<TabContent_WB>(Main), eField.DSP_031_0_08);
 			box.Value = 0x50;
 			Assert.Equal(0x50, ReadCamera(0x80, 0x31, 0x31)[0]);
 
@@ -36,7 +28,7 @@ namespace HD203Ctrl.Tests
 					.Select(item => item.SubItems[1].Text + " " + item.SubItems[4].Text + " " + item.SubItems[5].Text).ToArray();
 				((Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
 			});
-			Assert.True(m_Main.OpenSettings(eDeviceType.DSP, file));
+			Assert.True(Main.OpenSettings(eDeviceType.DSP, file));
 
 			Assert.Equal(new[] { "DSP_031_0_08 80 64" }, listed);
 			Assert.Equal(0x40, ReadCamera(0x80, 0x31, 0x31)[0]);
@@ -46,12 +38,12 @@ namespace HD203Ctrl.Tests
 		[Fact]
 		public void AFileOfTheOtherChipIsRefused()
 		{
-			Assert.True(m_Main.ReadCamera());
+			Assert.True(Main.ReadCamera());
 			string file = Path.Combine(Root, "ucom.i2c");
-			Assert.Equal(0u, m_Main.SaveSettings(eDeviceType.uCOM, file));
+			Assert.Equal(0u, Main.SaveSettings(eDeviceType.uCOM, file));
 			Operator.Answer(Operator.Press(DialogResult.OK));
 
-			Assert.False(m_Main.OpenSettings(eDeviceType.DSP, file));
+			Assert.False(Main.OpenSettings(eDeviceType.DSP, file));
 
 			Assert.Equal(HD203Ctrl.Properties.Resources.IsNotDSPFile, Assert.Single(Operator.Seen).Split(new[] { ": " }, 2, System.StringSplitOptions.None)[1]);
 		}

@@ -24,6 +24,15 @@ namespace HD203Ctrl.Tests
 			Environment.SetEnvironmentVariable("STCOMM_STATE", Path.Combine(Root, "camera.txt"));
 			Environment.SetEnvironmentVariable("STCOMM_PORT", null);
 			Environment.SetEnvironmentVariable("TMI_LOAD_CURRENT", null);
+			Environment.SetEnvironmentVariable("TMI_ADDRESS", null);
+		}
+
+		private frmMain m_Main;
+
+		/// <summary>The main window, made as Program.cs makes it once this test's folders are set.</summary>
+		protected frmMain Main
+		{
+			get { return m_Main ?? (m_Main = new frmMain()); }
 		}
 
 		/// <summary>The application-data folder of the program (ini, Setting, FactorySetting, Log).</summary>
@@ -35,6 +44,7 @@ namespace HD203Ctrl.Tests
 		public virtual void Dispose()
 		{
 			Operator.Reset();
+			if (m_Main != null) m_Main.Dispose();
 			foreach (Form form in new List<Form>(OpenForms()))
 			{
 				form.Dispose();
