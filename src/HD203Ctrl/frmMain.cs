@@ -201,7 +201,7 @@ namespace HD203Ctrl
 		private void mRefreshFieldCtrl(Control control, IFieldCtrl fieldCtrl, bool updateLanguage)
 		{
 			CFieldInfo fi = fieldCtrl.FieldInfo;
-			BaseDevice device = mGetDevice(fi);
+			BaseDevice device = mGetDevice(fi.DeviceType);
 
 			IDispLanguage language = control as IDispLanguage;
 			if (updateLanguage && language != null)
@@ -260,9 +260,21 @@ namespace HD203Ctrl
 			}
 		}
 
-		private BaseDevice mGetDevice(CFieldInfo fi)
+		private BaseDevice mGetDevice(eDeviceType deviceType)
 		{
-			return (fi.DeviceType == eDeviceType.DSP) ? (BaseDevice)m_DeviceDSP : m_DeviceUCOM;
+			return (deviceType == eDeviceType.DSP) ? (BaseDevice)m_DeviceDSP : m_DeviceUCOM;
+		}
+
+		/// <summary>
+		/// デバイスの変更をカメラに書き込みます (ポートを開いて閉じます)。
+		/// </summary>
+		private void mFlush(BaseDevice device)
+		{
+			if (0 == m_StCommDSP.OpenSetBaudRate())
+			{
+				device.Flush(m_StCommDSP);
+				m_StCommDSP.Close();
+			}
 		}
 
 		#endregion
@@ -306,13 +318,9 @@ namespace HD203Ctrl
 		/// </summary>
 		private void Control_EditField(object sender, EditFieldEventArgs e)
 		{
-			BaseDevice device = mGetDevice(e.FieldInfo);
+			BaseDevice device = mGetDevice(e.FieldInfo.DeviceType);
 			device.SetFieldValue(e.FieldInfo, e.Value);
-			if (0 == m_StCommDSP.OpenSetBaudRate())
-			{
-				device.Flush(m_StCommDSP);
-				m_StCommDSP.Close();
-			}
+			mFlush(device);
 			foreach (TabContentBase page in m_Pages)
 			{
 				mRefreshControls(page.Controls, e.FieldInfo.Field);
@@ -363,8 +371,7 @@ namespace HD203Ctrl
 		/// </summary>
 		internal uint SaveSettings(eDeviceType deviceType, string fileName)
 		{
-			BaseDevice device = (deviceType == eDeviceType.DSP) ? (BaseDevice)m_DeviceDSP : m_DeviceUCOM;
-			uint retCode = device.SaveFile(fileName);
+			uint retCode = mGetDevice(deviceType).SaveFile(fileName);
 			if (retCode != 0)
 			{
 				Native.ShowErrorMsg(retCode, "");
@@ -389,7 +396,7 @@ namespace HD203Ctrl
 				return false;
 			}
 
-			BaseDevice device = (deviceType == eDeviceType.DSP) ? (BaseDevice)m_DeviceDSP : m_DeviceUCOM;
+			BaseDevice device = mGetDevice(deviceType);
 			BaseDevice fileData = (deviceType == eDeviceType.DSP) ? (BaseDevice)new DeviceDSP(m_DeviceDSP) : new DeviceUCOM(m_DeviceUCOM);
 			fileData.LoadFile(fileName, m_UserRight);
 
@@ -404,11 +411,7 @@ namespace HD203Ctrl
 					return false;
 				}
 			}
-			if (0 == m_StCommDSP.OpenSetBaudRate())
-			{
-				device.Flush(m_StCommDSP);
-				m_StCommDSP.Close();
-			}
+			mFlush(device);
 			RefreshPages();
 			return true;
 		}
