@@ -117,6 +117,20 @@ namespace HD203Ctrl.Tests
 		}
 
 		[Fact]
+		public void AnEmptyHexBoxSendsNothingAndTheProgramKeepsRunning()
+		{
+			Assert.True(Main.ReadCamera());
+			TabContent_OsdCmdTest page = Page<TabContent_OsdCmdTest>(Main);
+			All(page).OfType<TextBoxHex>().Single().Text = "";
+			string state = System.IO.File.ReadAllText(Environment.GetEnvironmentVariable("STCOMM_STATE"));
+
+			Raise(All(page).OfType<Button>().First(button => "15".Equals(button.Tag)), "OnClick");
+
+			Assert.Equal(state, System.IO.File.ReadAllText(Environment.GetEnvironmentVariable("STCOMM_STATE")));
+			Assert.False(Main.IsDisposed);
+		}
+
+		[Fact]
 		public void OnlyTheKnownPasswordRaisesTheUserRight()
 		{
 			Assert.True(Main.ReadCamera());

@@ -68,10 +68,10 @@ namespace HD203Ctrl.TabPages
 					string str = strArray[idx].Trim();
 					pbyteData[idx] = (byte)Convert.ToByte(str, 16);
 				}
-				catch (FormatException)
+				catch (Exception e) when (e is FormatException || e is ArgumentOutOfRangeException || e is OverflowException)
 				{
-					// Any entry that is not hex reports zero bytes, though the array keeps its
-					// original length. Empty text yields one empty entry and so a count of 0.
+					// Any entry that is not hex, is empty or is above FF reports zero bytes, though the
+					// array keeps its original length. Empty text yields one empty entry and so a count of 0.
 					count = 0;
 					break;
 				}
