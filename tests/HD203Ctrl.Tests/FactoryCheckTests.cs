@@ -59,10 +59,32 @@ namespace HD203Ctrl.Tests
 			WriteCamera(0xF1, 4092, 0, 0, 1, 0);
 		}
 
+		private static string CameraSerial()
+		{
+			using (CStCommDSP comm = new CStCommDSP())
+			{
+				string serial;
+				Assert.Equal(0u, comm.OpenSetBaudRate());
+				Assert.Equal(0u, comm.GetSerialID(out serial));
+				return serial;
+			}
+		}
+
+		/// <summary>A camera labelled with the QR code's serial in its adjustment check.</summary>
+		private static void LabelCamera()
+		{
+			using (CStCommDSP comm = new CStCommDSP())
+			{
+				Assert.Equal(0u, comm.OpenSetBaudRate());
+				Assert.Equal(0u, comm.SetSerialID("26A0001"));
+			}
+		}
+
 		[Fact]
 		public void AShippingCheckPassesAndItsLogSaysOK()
 		{
 			CorrectDefects();
+			LabelCamera();
 			Menu("&Shipping Check Mode");
 			Choose(eCameraType.HD203DV_CASE, "checkBox_SerialNo", "checkBox_VersionCheck", "checkBoxPower");
 			Operator.Answer(Operator.Type(QRCode), Operator.Press(DialogResult.OK), Operator.Press(DialogResult.OK), Operator.Press(DialogResult.OK));
@@ -76,6 +98,38 @@ namespace HD203Ctrl.Tests
 			Assert.Equal("OK", log.GetString("PowerCheck", "Result", ""));
 			Assert.Equal("OK", log.GetString("SaveAdjustmentData", "Result", ""));
 			Assert.Equal("OK", log.GetString("Total", "Result", ""));
+		}
+
+		[Fact]
+		public void TheAdjustmentCheckWritesTheProposedSerial()
+		{
+			Menu("&Adjustment Mode");
+			Choose(eCameraType.HD203DV_CASE, "checkBox_SerialNo");
+			Operator.Answer(Operator.Press(DialogResult.OK), Operator.Press(DialogResult.OK), Operator.Press(DialogResult.OK));
+
+			Start();
+
+			string serial = CameraSerial();
+			Assert.NotEqual("00000001", serial);
+			CInitFile log = new CInitFile(Path.Combine(AppData, "Log", DateTime.Now.ToString("yyyyMMdd"), serial + "_adjust.txt"));
+			Assert.Equal(serial, log.GetString("ProductInfo", "SerialNo", ""));
+			Assert.Equal("OK", log.GetString("SerialNoCheck", "Result", ""));
+		}
+
+		[Fact]
+		public void AShippingCheckOfAnotherLabelFailsAndLeavesTheCameraSerial()
+		{
+			Menu("&Shipping Check Mode");
+			Choose(eCameraType.HD203DV_CASE, "checkBox_SerialNo");
+			Operator.Answer(Operator.Type(QRCode), Operator.Press(DialogResult.OK), Operator.Press(DialogResult.OK));
+
+			Start();
+
+			Assert.EndsWith(InsideResource.FinishFailed2, Operator.Seen[2]);
+			Assert.Equal("00000001", CameraSerial());
+			CInitFile log = Log("26A0001");
+			Assert.Equal("NG", log.GetString("SerialNoCheck", "Result", ""));
+			Assert.Contains("    00000001", Named<TextBox>("textBoxCheckLog").Text);
 		}
 
 		[Fact]

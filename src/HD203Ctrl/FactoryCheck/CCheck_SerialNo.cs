@@ -14,7 +14,7 @@ namespace HD203Ctrl.FactoryCheck
 		/// </summary>
 		/// <param name="checkMode">確認モード</param>
 		public CCheck_SerialNo(eCheckMode checkMode)
-			:	base(checkMode, (checkMode == eCheckMode.Normal ? InsideResource.CheckWriteSerialNo : InsideResource.CheckReadSerialNo), "SerialNoCheck")
+			:	base(checkMode, (checkMode == eCheckMode.Kotei ? InsideResource.CheckWriteSerialNo : InsideResource.CheckReadSerialNo), "SerialNoCheck")
 		{
 			CheckMode = checkMode;
 		}
@@ -24,12 +24,12 @@ namespace HD203Ctrl.FactoryCheck
 		/// <returns>ステータス</returns>
 		protected override uint mRun()
 		{
-			// In Normal mode the serial number is written and then read back. In other modes it is
-			// only read. Either way the value read must equal m_SerialNo.
+			// In Kotei (adjustment) mode the serial number is written and then read back. In the
+			// shipping check (Normal) it is only read. Either way the value read must equal m_SerialNo.
 			uint ReturnSt = CHECK_SUCCESS;
 			string tRetMessage = null;
 			
-			if( CheckMode == eCheckMode.Normal )
+			if( CheckMode == eCheckMode.Kotei )
 			{
 				ReturnSt = m_StCommDSP.SetSerialID(m_SerialNo);
 			}
