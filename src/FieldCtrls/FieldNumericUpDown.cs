@@ -248,7 +248,10 @@ namespace HD203Ctrl.FieldCtrls
             {
                 // Runs with the flag clear, so restoring the stored value raises EditField like a
                 // user edit.
-                this.Value = m_EepromValue;
+                if (Minimum <= m_EepromValue && m_EepromValue <= Maximum)
+                {
+                    this.Value = m_EepromValue;
+                }
             }
             else if (e.Shift == true)
             {
