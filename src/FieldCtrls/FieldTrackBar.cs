@@ -199,6 +199,8 @@ namespace HD203Ctrl.FieldCtrls
         /// </summary>
         public void SetMaxMinValue(int min, int max)
         {
+            bool bPrevDrawing = m_bNowDrawing;
+            m_bNowDrawing = true;
             this.Minimum = min;
             this.Maximum = max;
 
@@ -220,6 +222,7 @@ namespace HD203Ctrl.FieldCtrls
             this.SmallChange = small_step;
             this.LargeChange = large_step;
             this.TickFrequency = large_step;
+            m_bNowDrawing = bPrevDrawing;
         }
         #endregion
         #endregion
