@@ -241,8 +241,8 @@ namespace HD203Ctrl.FieldCtrls
         /// <param name="offset">グラフデータのオフセット値</param>
 		public void SetGraphData(int[] pointsData, byte gammaSelect, int offset)
         {
-			// The array is kept by reference, and mGetOutputValue subtracts m_Offset from it in
-			// place each time it is evaluated.
+			// The array is kept by reference, and mGetOutputValue subtracts m_Offset from a copy of
+			// it each time it is evaluated.
 			m_UserPoint = pointsData;
 			m_Offset = offset;
 			m_GammaSelect = gammaSelect;
@@ -469,10 +469,10 @@ namespace HD203Ctrl.FieldCtrls
         private double[] mGetOutputValue(int[] aKnot)
         {
             //ニー位置追従補完
+            aKnot = (int[])aKnot.Clone();
             for (int i = 0; i < aKnot.GetLength(0); i++)
             {
-                // This changes the caller's array in place, so each call on the same array shifts
-                // it by m_Offset again.
+                // This changes a copy, so the caller's array keeps its values across calls.
                 aKnot[i] -= m_Offset;
             }
 
