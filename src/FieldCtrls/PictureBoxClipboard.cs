@@ -65,6 +65,11 @@ namespace HD203Ctrl.FieldCtrls
                 }
             }
 
+            if (this.Width < 1 || this.Height < 1)
+            {
+                return;
+            }
+
             if (_bitmap == null) //何も無ければ生成
             {
                 // Width and Height must both be at least 1 here, since Bitmap rejects a zero size.
