@@ -937,7 +937,7 @@ namespace HD203Ctrl
 			byte value = GetByteValue(DSP_ADDRESS_WB_MODE);
 			// Clears bits 0 and 6 and sets bit 7 of the white balance mode byte. The byte is
 			// forced dirty so it is written even if unchanged.
-			value &= 0x7E;
+			value &= 0xBE;
 			value |= 0x80;
 
 			SetByteValue(DSP_ADDRESS_WB_MODE, value, true);

@@ -101,8 +101,8 @@ namespace HD203Ctrl.Tests
 			Raise(pushLock, "OnClick");
 
 			// Bits 0 and 6 cleared, bit 7 set; the page shows the mode read back.
-			Assert.Equal(0xC0, ReadCamera(0x80, 0x30, 0x30)[0]);
-			Assert.Equal(0xC0, Main.DeviceDSP.GetByteValue(0x30));
+			Assert.Equal(0x80, ReadCamera(0x80, 0x30, 0x30)[0]);
+			Assert.Equal(0x80, Main.DeviceDSP.GetByteValue(0x30));
 		}
 
 		[Fact]
