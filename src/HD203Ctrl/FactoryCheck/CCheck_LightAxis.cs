@@ -40,8 +40,8 @@ namespace HD203Ctrl.FactoryCheck
 
         #region 実装部分
         /// <summary>
-        /// Every failure jumps to the common exit, which skips restoring normal AE, so the camera
-        /// may stay in user exposure mode after an NG result.
+        /// Every failure jumps to the common exit, which turns the pseudo pattern off and restores
+        /// normal AE after an NG result.
         /// </summary>
         protected override uint mRun()
         {
@@ -187,6 +187,12 @@ namespace HD203Ctrl.FactoryCheck
             }
             
         RET_AE_AWB_MODE:
+            if (0 != uRet)
+            {
+                // Put the pattern and exposure back without replacing the original result code.
+                m_StCommDSP.WriteI2C(128, DSP_ADDR_PSEUDO_MODE, 0x128, new Byte[4] { 0x00, 0x74, 0x30, 0x10 }, 0);
+                m_StCommDSP.SetAEMode(eAEMode.NormalAE);
+            }
 
             strLog = ( uRet == 0 ? 
                       InsideResource.OKMark + CheckNameJ
