@@ -39,7 +39,7 @@ namespace HD203Ctrl.FactoryCheck
 
                 // A table with no white defects counts as a failure, but the counts above are
                 // still logged.
-                if (whiteNum == 0)
+                if (whiteNum == 0 || blackNum + whiteNum > (PIXEL_DEFECT_DATA_SIZE - 4) / 4)
                 {
                     errorCode = CCheckBase.CHECK_ERROR_REVAL;
                 }
