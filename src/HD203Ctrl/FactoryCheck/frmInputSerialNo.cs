@@ -312,7 +312,8 @@ namespace HD203Ctrl.FactoryCheck
             mReadIni();
 
             // シリアル番号を生成用にカウントアップ
-            _indexCount++;
+            if (m_InputType.Equals(InputSerialNoType.Auto))
+                _indexCount++;
             // When the sequence wraps, the month moves to its second-round letter, for example
             // index 0 "A" becomes 12 "N". A second wrap keeps the same month.
             if (_indexCount == mSerialMaxCount)
@@ -343,11 +344,14 @@ namespace HD203Ctrl.FactoryCheck
         /// <param name="e"></param>
         private void frmInputSerialNo_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // If the user cancels with nothing selected, -1 is stored; mReadIni clamps it to 0
-            // next time.
-            _indexYear = this.comboBoxYear.SelectedIndex;
-            _indexMonth = this.comboBoxMonth.SelectedIndex;
-            _indexCount = this.comboBoxCount.SelectedIndex;
+            // Only a complete selection in Auto mode replaces the stored counters.
+            if (m_InputType.Equals(InputSerialNoType.Auto) && comboBoxYear.SelectedIndex >= 0
+                && comboBoxMonth.SelectedIndex >= 0 && comboBoxCount.SelectedIndex >= 0)
+            {
+                _indexYear = this.comboBoxYear.SelectedIndex;
+                _indexMonth = this.comboBoxMonth.SelectedIndex;
+                _indexCount = this.comboBoxCount.SelectedIndex;
+            }
             mWriteIni();
         }
         /// <summary>
