@@ -137,7 +137,7 @@ namespace HD203Ctrl.TabPages
             this.fieldNumericUpDown4.Field = FieldCtrls.eField.DSP_12C_0_06;
             this.fieldNumericUpDown4.Location = new System.Drawing.Point(681, 184);
             this.fieldNumericUpDown4.Maximum = new decimal(new int[] {
-            1,
+            63,
             0,
             0,
             0});
