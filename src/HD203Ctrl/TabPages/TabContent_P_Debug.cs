@@ -2544,7 +2544,7 @@ namespace HD203Ctrl.TabPages {
                 // Black and white entries share one table, so the loop runs over their sum. The
                 // bound comes from device data, and the loop reads i * 4 + 3, which must stay
                 // below 4092 for the entries not to run into the count words.
-                for(int i=0; i<(numBlack+numWhite); i++){
+                for(int i=0; i<(numBlack+numWhite) && i<(PIXEL_DEFECT_DATA_SIZE - 4) / 4; i++){
 			// Each entry is 4 bytes. Entry i = 2 covers bytes 8..11, with the type flags in byte
 			// 11.
 			int offset = (i * 4);
