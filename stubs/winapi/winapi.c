@@ -546,14 +546,14 @@ static void *modules[MAX_MODULES];           /* handle h is modules[h - 1] */
 static pthread_mutex_t module_lock = PTHREAD_MUTEX_INITIALIZER;
 
 /* "StCommMsg.dll" -> libStCommMsg.so next to this library, else on the library path. */
-int LoadLibraryEx(const char *name, int file, DWORD flags)
+intptr_t LoadLibraryEx(const char *name, intptr_t file, DWORD flags)
 {
     char base[256], lib[300], full[4096];
     const char *b;
     size_t n;
     Dl_info self;
     void *dl = NULL;
-    int h = 0;
+    intptr_t h = 0;
 
     (void)file;
     (void)flags;
@@ -596,7 +596,7 @@ int LoadLibraryEx(const char *name, int file, DWORD flags)
     return h;
 }
 
-int FreeLibrary(int h)
+int FreeLibrary(intptr_t h)
 {
     void *dl = NULL;
 
@@ -612,7 +612,7 @@ int FreeLibrary(int h)
     return 1;
 }
 
-static const char *module_message(int h, DWORD id)
+static const char *module_message(intptr_t h, DWORD id)
 {
     const char *text = NULL;
 
@@ -627,7 +627,7 @@ static const char *module_message(int h, DWORD id)
 }
 
 /* The module (FROM_HMODULE) is searched first, then the system texts (FROM_SYSTEM). */
-int FormatMessage(DWORD flags, int source, DWORD id, DWORD lang, char *out, int size,
+int FormatMessage(DWORD flags, intptr_t source, DWORD id, DWORD lang, char *out, int size,
                   void *args)
 {
     const char *text = NULL;

@@ -72,11 +72,11 @@ namespace SyleTec.Common
 
         #region for Error Message
         /// <summary>
-        /// lpSource is an int handle, so it holds only a module handle that fits in 32 bits.
+        /// lpSource is a pointer-sized module handle.
         /// </summary>
         [DllImport( "kernel32.dll", EntryPoint = "FormatMessage",CharSet=CharSet.Auto )]
         private static extern int FormatMessage( int    dwFlags      ,
-                                                 int    lpSource     ,
+                                                 IntPtr lpSource     ,
                                                  int    dwMessageId  ,
                                                  int    dwLanguageId ,
                                                  StringBuilder lpBuffer     ,
@@ -84,15 +84,15 @@ namespace SyleTec.Common
                                                  IntPtr Arguments);
 
         /// <summary>
-        /// The result is the module handle as an int and is zero when loading fails.
+        /// The result is the module handle and is zero when loading fails.
         /// </summary>
         [DllImport( "kernel32.dll" ,CharSet=CharSet.Auto)]
-        private static extern int LoadLibraryEx( String lpszLibFile   ,
-                                                 int    hFile         ,
+        private static extern IntPtr LoadLibraryEx( String lpszLibFile   ,
+                                                 IntPtr hFile         ,
                                                  int    dwFlags       );
 
         [DllImport( "kernel32.dll" )]
-        private static extern int FreeLibrary( int hModule );
+        private static extern int FreeLibrary( IntPtr hModule );
         #endregion
 
         #region for GDI
@@ -130,8 +130,8 @@ namespace SyleTec.Common
             StringBuilder lpBuffer = new StringBuilder(1024);
             // The system message table is searched first; the module table is only tried if that
             // finds nothing.
-            int dwFlags = (int)eErrorFlag.FORMAT_MESSAGE_FROM_SYSTEM;
-            int lpSource = 0;
+            int dwFlags = (int)eErrorFlag.FORMAT_MESSAGE_FROM_SYSTEM | (int)eErrorFlag.FORMAT_MESSAGE_IGNORE_INSERTS;
+            IntPtr lpSource = IntPtr.Zero;
             int dwLanguageId = 0;
             int lr;
 
@@ -149,13 +149,13 @@ namespace SyleTec.Common
             if( ( lr == 0 ) && ( !dllFileName.Equals( "" ) ) )
             {
                 // 参照用ライブラリを読み込む
-                lpSource = LoadLibraryEx( dllFileName, 0, 0x1 );
+                lpSource = LoadLibraryEx( dllFileName, IntPtr.Zero, 0x1 );
                 // Both flags stay set, so the second call searches the module and then the system
                 // table.
                 dwFlags = dwFlags | (int)eErrorFlag.FORMAT_MESSAGE_FROM_HMODULE;
 
                 // 読み込みが成功したら
-                if (lpSource != 0)
+                if (lpSource != IntPtr.Zero)
                 {
                     // エラーコードに対応したメッセージの取得
                     lr = FormatMessage( dwFlags      ,

@@ -8,6 +8,7 @@ namespace SyleTec.Common
 	/// </summary>
 	public enum eErrorFlag
 	{
+		FORMAT_MESSAGE_IGNORE_INSERTS = 0x00000200,
 		FORMAT_MESSAGE_FROM_HMODULE = 0x00000800,
 		FORMAT_MESSAGE_FROM_SYSTEM  = 0x00001000
 	}
