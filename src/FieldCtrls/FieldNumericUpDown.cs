@@ -291,10 +291,12 @@ namespace HD203Ctrl.FieldCtrls
         public void SetMaxMinValue(int min, int max)
         {
             // Setting Minimum above the current Maximum raises Maximum with it, and Value is
-            // clamped into the new range. The clamp can raise EditField because the drawing flag
-            // is not set here.
+            // clamped into the new range. The drawing flag keeps the clamp from raising EditField.
+            bool bPrevDrawing = m_bNowDrawing;
+            m_bNowDrawing = true;
             Minimum = min;
             Maximum = max;
+            m_bNowDrawing = bPrevDrawing;
         }
     }
 }
