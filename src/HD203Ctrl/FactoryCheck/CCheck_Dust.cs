@@ -62,6 +62,11 @@ namespace HD203Ctrl.FactoryCheck
             // Result line starts with the OK or NG mark and the check name; strLog stays empty
             // here, so no second line is added.
             RET_AE_AWB_MODE:
+            if (0 != uRet)
+            {
+                // Put the exposure back without replacing the original result code.
+                m_StCommDSP.SetAEMode(eAEMode.NormalAE);
+            }
 
             strLog = ( uRet == 0 ? 
                       InsideResource.OKMark + CheckNameJ
