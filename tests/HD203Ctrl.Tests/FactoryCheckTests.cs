@@ -114,6 +114,17 @@ namespace HD203Ctrl.Tests
 			CInitFile log = new CInitFile(Path.Combine(AppData, "Log", DateTime.Now.ToString("yyyyMMdd"), serial + "_adjust.txt"));
 			Assert.Equal(serial, log.GetString("ProductInfo", "SerialNo", ""));
 			Assert.Equal("OK", log.GetString("SerialNoCheck", "Result", ""));
+
+			// A shipping check's scanned label does not move the numbering on.
+			Menu("&Shipping Check Mode");
+			Operator.Answer(Operator.Type("26A0005_ABC123"), Operator.Press(DialogResult.OK), Operator.Press(DialogResult.OK));
+			Start();
+			Menu("&Adjustment Mode");
+			Operator.Answer(Operator.Press(DialogResult.OK), Operator.Press(DialogResult.OK), Operator.Press(DialogResult.OK));
+
+			Start();
+
+			Assert.Equal(serial.Substring(0, 3) + "0002", CameraSerial());
 		}
 
 		[Fact]
@@ -130,6 +141,19 @@ namespace HD203Ctrl.Tests
 			CInitFile log = Log("26A0001");
 			Assert.Equal("NG", log.GetString("SerialNoCheck", "Result", ""));
 			Assert.Contains("    00000001", Named<TextBox>("textBoxCheckLog").Text);
+		}
+
+		[Fact]
+		public void AnErasedDefectTableFailsTheSaveStep()
+		{
+			WriteCamera(0xF1, 4092, 0xFF, 0xFF, 0xFF, 0xFF);
+			Choose(eCameraType.HD203DV_CASE);
+			Operator.Answer(Operator.Press(DialogResult.OK));
+
+			Start();
+
+			Assert.EndsWith(InsideResource.FinishFailed2, Assert.Single(Operator.Seen));
+			Assert.Equal("NG", Log("00000001").GetString("SaveAdjustmentData", "Result", ""));
 		}
 
 		[Fact]
@@ -223,6 +247,25 @@ namespace HD203Ctrl.Tests
 
 			Assert.True(openAfterEnter);
 			Assert.Equal("NG", Log("00000001").GetString("HighBrightnessImageCheck", "Result", ""));
+		}
+
+		[Fact]
+		public void AnImageStepTheOperatorFailsPutsNormalAEBack()
+		{
+			Choose(eCameraType.HD203DV_CASE, "checkLightAxis");
+			Operator.Answer(Operator.Press(DialogResult.Cancel), Operator.Press(DialogResult.OK));
+
+			Start();
+
+			Assert.Equal((byte)eAEMode.NormalAE, ReadCamera(0x80, 0x00, 0x00)[0]);
+
+			// The dust step, once the operator has said Yes to overwriting the log.
+			Choose(eCameraType.HD203DV_CASE, "checkBoxDust");
+			Operator.Answer(Operator.Press(DialogResult.Yes), Operator.Press(DialogResult.Cancel), Operator.Press(DialogResult.OK));
+
+			Start();
+
+			Assert.Equal((byte)eAEMode.NormalAE, ReadCamera(0x80, 0x00, 0x00)[0]);
 		}
 
 		/// <summary>Runs the EEPROM step as the page creates it, with the images shipped beside the program.</summary>

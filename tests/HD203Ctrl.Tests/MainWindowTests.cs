@@ -106,6 +106,32 @@ namespace HD203Ctrl.Tests
 		}
 
 		[Fact]
+		public void AReadAgainLeavesAGainBelowTheModelsMinimumInTheCamera()
+		{
+			WriteCamera(0x80, 0x04, 0x10, 0x00);
+			WriteCamera(0x20, 902, 0x20);
+			Assert.True(Main.ReadCamera());
+
+			Assert.True(Main.ReadCamera());
+
+			Assert.Equal(new byte[] { 0x10, 0x00 }, ReadCamera(0x80, 0x04, 0x05));
+		}
+
+		[Fact]
+		public void TheGammaCurveStaysWhereItIsWhenTheGraphIsDrawnAgain()
+		{
+			WriteCamera(0x20, 900, 0xA4, 0x01);
+			Assert.True(Main.ReadCamera());
+			GammaGraph graph = All(Page<TabContent_Gamma>(Main)).OfType<GammaGraph>().Single();
+			System.Reflection.FieldInfo copied = typeof(PictureBoxClipboard).GetField("_szClipBoardText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+			string drawn = (string)copied.GetValue(graph);
+
+			graph.Width += 1;
+
+			Assert.Equal(drawn, (string)copied.GetValue(graph));
+		}
+
+		[Fact]
 		public void AnOsdCommandIsSentToTheCamera()
 		{
 			Assert.True(Main.ReadCamera());
