@@ -401,7 +401,7 @@ namespace HD203Ctrl.TabPages
 				// camera list.
 				if (item is CheckBox obj && !obj.Equals(checkBoxSettingNameLock))
 				{
-					((CheckBox)item).Checked = value;
+					obj.Checked = value;
 				}
 				// Recurses into containers, since the check items sit inside a group box within
 				// the left panel.
@@ -423,7 +423,7 @@ namespace HD203Ctrl.TabPages
 			{
 				if (item is CheckBox obj && !obj.Equals(checkBoxSettingNameLock))
 				{
-					((CheckBox)item).Enabled = value;
+					obj.Enabled = value;
 				}
 				if (item.HasChildren)
 				{
@@ -505,8 +505,8 @@ namespace HD203Ctrl.TabPages
 
 		private void Run()
 		{
-			uint num = 0u;
-			bool flag = false;
+			uint retCode = 0u;
+			bool passed = false;
 			if (comboBoxSetting.SelectedIndex < 0)
 			{
 				MessageBox.Show(InsideResource.NotSelectedCameraType, InsideResource.NotSelectedCameraTypeTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -517,56 +517,56 @@ namespace HD203Ctrl.TabPages
 			PowerON();
 			// Check only runs when the port opens with code zero; otherwise the run is reported as
 			// failed, yet power is still switched off.
-			num = m_StCommDSP.OpenSetBaudRate();
-			if (num == 0)
+			retCode = m_StCommDSP.OpenSetBaudRate();
+			if (retCode == 0)
 			{
-				flag = Check();
+				passed = Check();
 				m_StCommDSP.Close();
 			}
 			PowerOFF();
-			textBoxCheckLog.Text += (flag ? InsideResource.FinishSucceeded : InsideResource.FinishFailed);
+			textBoxCheckLog.Text += (passed ? InsideResource.FinishSucceeded : InsideResource.FinishFailed);
 			textBoxCheckLog.Refresh();
-			MessageBox.Show(flag ? InsideResource.FinishSucceeded2 : InsideResource.FinishFailed2, InsideResource.Result, MessageBoxButtons.OK, flag ? MessageBoxIcon.Asterisk : MessageBoxIcon.Hand);
+			MessageBox.Show(passed ? InsideResource.FinishSucceeded2 : InsideResource.FinishFailed2, InsideResource.Result, MessageBoxButtons.OK, passed ? MessageBoxIcon.Asterisk : MessageBoxIcon.Hand);
 		}
 
 		private bool Check()
 		{
-			uint num = 0u;
+			uint retCode = 0u;
 			bool result = false;
-			CInitFile cInitFile = null;
-			CInitFile cInitFile2 = null;
+			CInitFile logFile = null;
+			CInitFile optionFile = null;
 			string settingFilePath = CInitFile.DefaultIniFilePath + "\\FactorySetting";
 			string settingFilePathForList = Path.GetDirectoryName(Application.ExecutablePath) + "\\Setting";
 			ICheckCameraInfo curCheckCameraInfo = comboBoxSetting.GetCurCheckCameraInfo();
-			string text = curCheckCameraInfo.CameraType.ToString();
+			string cameraTypeName = curCheckCameraInfo.CameraType.ToString();
 			Stopwatch stopwatch = new Stopwatch();
 			stopwatch.Start();
-			num = m_StCommDSP.GetSerialID(out var strID);
-			if (0 == num)
+			retCode = m_StCommDSP.GetSerialID(out var strID);
+			if (0 == retCode)
 			{
 				ushort fVersion = 0;
-				num = m_StCommDSP.GetFirmVersion(out fVersion);
-				if (0 == num)
+				retCode = m_StCommDSP.GetFirmVersion(out fVersion);
+				if (0 == retCode)
 				{
 					ushort fPGAVersion = 0;
-					num = m_StCommDSP.GetFPGAVersion(out fPGAVersion);
-					if (0 != num)
+					retCode = m_StCommDSP.GetFPGAVersion(out fPGAVersion);
+					if (0 != retCode)
 					{
 						return result;
 					}
-					eCamType value = eCamType.CASE;
+					eCamType camType = eCamType.CASE;
 					// Firmware below version 14 cannot report its type, so CASE is assumed; from
 					// 14 on, a reported value of 2 means BOARD and anything else means CASE.
 					if (14 <= fVersion)
 					{
-						num = m_StCommDSP.GetCameraType(out var value2);
-						if (0 != num)
+						retCode = m_StCommDSP.GetCameraType(out var cameraTypeCode);
+						if (0 != retCode)
 						{
 							return result;
 						}
-						value = ((value2 != 2) ? eCamType.CASE : eCamType.BOARD);
+						camType = ((cameraTypeCode != 2) ? eCamType.CASE : eCamType.BOARD);
 					}
-					string text2 = null;
+					string hinmokuCode = null;
 					string workerName = null;
 					if (checkBox_SerialNo.Checked)
 					{
@@ -585,9 +585,9 @@ namespace HD203Ctrl.TabPages
 									break;
 								}
 								strID = frmInputSerialNo.SerialNo;
-								text2 = frmInputSerialNo.HinmokuCode;
+								hinmokuCode = frmInputSerialNo.HinmokuCode;
 								workerName = frmInputSerialNo.WorkerName;
-								message = string.Format(InsideResource.ConfirmSerialNo, strID, text2, workerName);
+								message = string.Format(InsideResource.ConfirmSerialNo, strID, hinmokuCode, workerName);
 							}
 							while (DialogResult.OK != MessageBox.Show(message, InsideResource.InputSerialNo, MessageBoxButtons.OKCancel, MessageBoxIcon.Question));
 						}
@@ -596,28 +596,28 @@ namespace HD203Ctrl.TabPages
 							return result;
 						}
 					}
-					string text3 = "_check.txt";
+					string logFileSuffix = "_check.txt";
 					if (m_CheckMode == eCheckMode.Kotei)
 					{
-						text3 = "_adjust.txt";
+						logFileSuffix = "_adjust.txt";
 					}
 					// The log path is built from today's date and the serial number; with the
 					// serial box ticked, strID is the operator's entry rather than the ID read
 					// from the camera.
-					string text4 = CInitFile.DefaultIniFilePath + "\\Log\\" + DateTime.Now.ToString("yyyyMMdd") + "\\" + strID + text3;
+					string logFilePath = CInitFile.DefaultIniFilePath + "\\Log\\" + DateTime.Now.ToString("yyyyMMdd") + "\\" + strID + logFileSuffix;
 					// A log with the same name is overwritten only after the operator picks Yes;
 					// the default button is No, so pressing Enter keeps the old log and ends the
 					// check as failed.
-					if (File.Exists(text4))
+					if (File.Exists(logFilePath))
 					{
-						DialogResult dialogResult2 = MessageBox.Show(InsideResource.QuestionLogFileExist + "\r\n" + text4, InsideResource.QuestionLogFileExistTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-						if (DialogResult.Yes != dialogResult2)
+						DialogResult overwriteAnswer = MessageBox.Show(InsideResource.QuestionLogFileExist + "\r\n" + logFilePath, InsideResource.QuestionLogFileExistTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+						if (DialogResult.Yes != overwriteAnswer)
 						{
 							return result;
 						}
 					}
-					cInitFile = new CInitFile(text4);
-					cInitFile2 = new CInitFile(settingFilePath + "\\" + text + "\\" + text + ".ini");
+					logFile = new CInitFile(logFilePath);
+					optionFile = new CInitFile(settingFilePath + "\\" + cameraTypeName + "\\" + cameraTypeName + ".ini");
 					List<CCheckBase> list = new List<CCheckBase>();
 					if (checkBox_SerialNo.Checked)
 					{
@@ -631,7 +631,7 @@ namespace HD203Ctrl.TabPages
 					{
 						list.Add(new CCheck_WriteEEPROM(m_CheckMode));
 					}
-					// The factory-mode step and the save step at 629 are always queued, whatever
+					// The factory-mode step and the save step are always queued, whatever
 					// boxes are ticked, and the list order is the run order, so move an Add only
 					// if its step does not rely on the ones before it.
 					list.Add(new CCheck_SetFactoryMode(m_CheckMode));
@@ -678,29 +678,23 @@ namespace HD203Ctrl.TabPages
 					}
 					// Item code and worker name are only set through the serial dialog, so they go
 					// into the log only when that step is ticked.
-					if (text2 != null)
+					if (hinmokuCode != null)
 					{
-						cInitFile.SetString("ProductInfo", "HinmokuCode", text2);
-						TextBox obj = textBoxCheckLog;
-						string text5 = obj.Text;
-						obj.Text = text5 + InsideResource.HinmokuCode + ":" + text2.ToString() + "\r\n";
+						logFile.SetString("ProductInfo", "HinmokuCode", hinmokuCode);
+						textBoxCheckLog.Text += InsideResource.HinmokuCode + ":" + hinmokuCode + "\r\n";
 					}
 					if (workerName != null)
 					{
-						cInitFile.SetString("ProductInfo", "WorkerName", workerName);
-						TextBox obj2 = textBoxCheckLog;
-						string text5 = obj2.Text;
-						obj2.Text = text5 + InsideResource.WorkerName + ":" + workerName.ToString() + "\r\n";
+						logFile.SetString("ProductInfo", "WorkerName", workerName);
+						textBoxCheckLog.Text += InsideResource.WorkerName + ":" + workerName + "\r\n";
 					}
 					if (strID != null)
 					{
-						cInitFile.SetString("ProductInfo", "SerialNo", strID);
-						TextBox obj3 = textBoxCheckLog;
-						string text5 = obj3.Text;
-						obj3.Text = text5 + InsideResource.ProductID + ":" + strID.ToString() + "\r\n";
+						logFile.SetString("ProductInfo", "SerialNo", strID);
+						textBoxCheckLog.Text += InsideResource.ProductID + ":" + strID + "\r\n";
 					}
-					cInitFile.SetString("AppInfo", "AppVersion", Application.ProductVersion.ToString());
-					cInitFile.SetString("AppInfo", "CameraType", comboBoxSetting.Text);
+					logFile.SetString("AppInfo", "AppVersion", Application.ProductVersion);
+					logFile.SetString("AppInfo", "CameraType", comboBoxSetting.Text);
 					// Every step gets the same link, power control, log file, settings file and
 					// camera details before it runs; the first nonzero return stops the loop, so
 					// later steps never run and that code decides the total result.
@@ -710,17 +704,17 @@ namespace HD203Ctrl.TabPages
 						cCheckBase.PowerCtrl = _powerCtrl;
 						cCheckBase.SettingFilePath = settingFilePath;
 						cCheckBase.SettingFilePathForList = settingFilePathForList;
-						cCheckBase.LogFile = cInitFile;
-						cCheckBase.SettingOptionFile = cInitFile2;
+						cCheckBase.LogFile = logFile;
+						cCheckBase.SettingOptionFile = optionFile;
 						cCheckBase.SerialNo = strID;
 						cCheckBase.FirmVersion = fVersion;
 						cCheckBase.FPGAVersion = fPGAVersion;
-						cCheckBase.CameraType = value;
+						cCheckBase.CameraType = camType;
 						cCheckBase.OutputLogText += OutputLogTextEventHandler;
 						cCheckBase.CheckCameraInfo = curCheckCameraInfo;
 						cCheckBase.GroupBoxUpdate += GroupBoxRefresh;
-						num = cCheckBase.Run();
-						if (num != 0)
+						retCode = cCheckBase.Run();
+						if (retCode != 0)
 						{
 							break;
 						}
@@ -731,16 +725,14 @@ namespace HD203Ctrl.TabPages
 					{
 						list.RemoveAt(0);
 					}
-					// num still holds the last failing code here, or zero if every queued step
+					// retCode still holds the last failing code here, or zero if every queued step
 					// returned zero.
-					result = 0 == num;
-					cInitFile.SetString("Total", "Result", result ? "OK" : "NG");
+					result = 0 == retCode;
+					logFile.SetString("Total", "Result", result ? "OK" : "NG");
 					stopwatch.Stop();
-					TextBox obj4 = textBoxCheckLog;
-					string text6 = obj4.Text;
 					// Seconds are whole and truncated; for example 61,900 ms shows and logs as 61.
-					obj4.Text = text6 + InsideResource.Time + ":" + ((int)(stopwatch.ElapsedMilliseconds / 1000)).ToString() + InsideResource.Second + "\r\n";
-					cInitFile.SetInt("Total", "Time", (int)(stopwatch.ElapsedMilliseconds / 1000));
+					textBoxCheckLog.Text += InsideResource.Time + ":" + ((int)(stopwatch.ElapsedMilliseconds / 1000)).ToString() + InsideResource.Second + "\r\n";
+					logFile.SetInt("Total", "Time", (int)(stopwatch.ElapsedMilliseconds / 1000));
 				}
 			}
 			return result;
@@ -748,8 +740,7 @@ namespace HD203Ctrl.TabPages
 
 		private void OutputLogTextEventHandler(object sender, OutPutLogTextEventArgs e)
 		{
-			TextBox obj = textBoxCheckLog;
-			obj.Text = obj.Text + e.Text + Environment.NewLine;
+			textBoxCheckLog.Text += e.Text + Environment.NewLine;
 			textBoxCheckLog.Refresh();
 		}
 
