@@ -252,7 +252,7 @@ namespace HD203Ctrl
 				{
 					// The scan starts at the most significant bit because SetByteValue maps the
 					// lowest address in the block to bit 31.
-					uint checkBit = (uint)Convert.ToUInt32(Math.Pow(2, 31));	// 1000 0000 0000 0000 0000 0000 0000 0000;
+					uint checkBit = Convert.ToUInt32(Math.Pow(2, 31));	// 1000 0000 0000 0000 0000 0000 0000 0000;
 
 					// Each set word is written as a single span, from its first dirty byte to its
 					// last, in one WriteI2C call. Clean bytes between them are rewritten with
@@ -326,7 +326,7 @@ namespace HD203Ctrl
 				// このバイトフラグが未更新状態であれば
 				if (m_UpdateFlag[byteIndex] != 0)
 				{
-					uint checkBit = (uint)Convert.ToUInt32(Math.Pow(2, 31));	// 1000 0000 0000 0000 0000 0000 0000 0000;
+					uint checkBit = Convert.ToUInt32(Math.Pow(2, 31));	// 1000 0000 0000 0000 0000 0000 0000 0000;
 
 					startByte = (ushort)(32 * byteIndex);
 					// 未更新のバイトを見つける（下位から上位 => 小さいアドレスから大きいアドレス）
@@ -419,7 +419,7 @@ namespace HD203Ctrl
 				// the lowest address of each 32-byte block sits in the most significant bit.
 				// Example: address 35 sets 0x20000000 in word 1. The flag is set even when the
 				// value is unchanged if bForceUpdate is true.
-				m_UpdateFlag[address / 32] |= (uint)Convert.ToUInt32(Math.Pow(2, 31) / Math.Pow(2, address % 32));
+				m_UpdateFlag[address / 32] |= Convert.ToUInt32(Math.Pow(2, 31) / Math.Pow(2, address % 32));
 			}
 
 			return bUpdate;

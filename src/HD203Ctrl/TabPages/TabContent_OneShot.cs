@@ -281,7 +281,7 @@ namespace HD203Ctrl.TabPages
             }
 
             // 表示順序：ログ番号降順
-            listViewOneShotLog.ListViewItemSorter = new ListViewItemComparer( (int)0, SortOrder.Descending,
+            listViewOneShotLog.ListViewItemSorter = new ListViewItemComparer( 0, SortOrder.Descending,
                                                            ListViewItemComparer.eComparerMode.Integer );
         }
 

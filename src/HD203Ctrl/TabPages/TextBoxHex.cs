@@ -66,7 +66,7 @@ namespace HD203Ctrl.TabPages
 				try
 				{
 					string str = strArray[idx].Trim();
-					pbyteData[idx] = (byte)Convert.ToByte(str, 16);
+					pbyteData[idx] = Convert.ToByte(str, 16);
 				}
 				catch (Exception e) when (e is FormatException || e is ArgumentOutOfRangeException || e is OverflowException)
 				{
