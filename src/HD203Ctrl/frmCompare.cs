@@ -144,7 +144,7 @@ namespace HD203Ctrl
 
             foreach (ListViewItem lvi in lv.CheckedItems)
             {
-                FieldCtrls.eField Field = (FieldCtrls.eField)Enum.Parse(typeof(FieldCtrls.eField), lvi.SubItems[1].Text);
+                FieldCtrls.eField Field = (FieldCtrls.eField)Enum.Parse(typeof(FieldCtrls.eField), lvi.SubItems[m_cListViewCol_Field].Text);
                 // This looks up by index with the enum value, so the list order must match the
                 // eField values.
                 FieldCtrls.CFieldInfo FieldInfo = FieldCtrls.CFieldInfoList.GetFieldInfoByIndex((int)Field);

@@ -55,7 +55,7 @@ namespace HD203Ctrl.TabPages
             // the adjustment, then the operator's answer (OK or cancel).
             uint res = 0;
             byte errorCode = 0;
-            byte[] adjParam1 = new byte[2] { 1, 0 };
+            byte[] adjParam1 = new byte[2] { 1, ADJ_START };
 
             // COMポートをオープンし、PISに設定されたボーレートを取得する
             // シリアル通信の速度のみ見る(COMポートしか見ない)のでエラーが発生したらそこで処理を止める

@@ -2586,7 +2586,7 @@ namespace HD203Ctrl.TabPages {
             byte errCode = 0;
             // cmd[0] selects the detection kind (1 here, 2 for black). cmd[1] is 0 to start the
             // run, and later carries the OK or cancel answer.
-            byte[] cmd = new byte[2] { 1, 0 };
+            byte[] cmd = new byte[2] { 1, ADJ_START };
 
             status = m_StCommDSP.OpenSetBaudRate();
             if (0 != status) {
@@ -2680,7 +2680,7 @@ namespace HD203Ctrl.TabPages {
             uint status = 0;
             byte errCode = 0;
             // Same sequence as white detection, but with kind 2 and an OK/Cancel prompt.
-            byte[] cmd = new byte[2] { 2, 0 };
+            byte[] cmd = new byte[2] { 2, ADJ_START };
 
             status = m_StCommDSP.OpenSetBaudRate();
             if (0 != status) {
