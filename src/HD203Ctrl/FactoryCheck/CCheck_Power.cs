@@ -76,9 +76,9 @@ namespace HD203Ctrl.FactoryCheck
                     if (bIsPowerCtrl)
                     {
                         /// 電流値を計測
-                        double dLensSW1 = 0.0;
+                        double dVoltage = 0.0;
                         double dCurrent = 0.0;
-                        if (!m_PowerCtrl.GetVoltageAndCurrent_A(out dLensSW1, out dCurrent))
+                        if (!m_PowerCtrl.GetVoltageAndCurrent_A(out dVoltage, out dCurrent))
                         {
                             uiRes = CHECK_ERROR_REVAL;
                         }

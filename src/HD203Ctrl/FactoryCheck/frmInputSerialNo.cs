@@ -276,9 +276,9 @@ namespace HD203Ctrl.FactoryCheck
             for ( int count = 0; count < mSerialMaxCount; count++ )
 	        {
                 // Example: count 12345 gives "C" for 12 and "345", so the item is "C345".
-                int surplus = count / 1000;       // 商
-                int cc = count % 1000;            // 余り
-                string strSerial = m_OverThousandStrings[surplus] + cc.ToString("D3");
+                int quotient = count / 1000;      // 商
+                int remainder = count % 1000;     // 余り
+                string strSerial = m_OverThousandStrings[quotient] + remainder.ToString("D3");
                 comboBoxCount.Items.Add(strSerial);
 	        }
             if (comboBoxCount.Items.Count <= _indexCount)
