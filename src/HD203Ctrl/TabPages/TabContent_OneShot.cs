@@ -428,10 +428,9 @@ namespace HD203Ctrl.TabPages
 
                         // プログレス バー 設定
                         m_ProgressBar.Value = m_ProgressBar.Maximum;
-                        // A failure in GetSerialID skips Close.
-                        m_StCommDSP.Close();
                     }
                 }
+                m_StCommDSP.Close();
             }
 
             DateTime dtEnd = DateTime.Now;
